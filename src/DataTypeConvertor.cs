@@ -101,7 +101,7 @@ namespace MyDataTypeTools {
             // Held as object so null can mark "not found", because a struct entry cannot be null;
             // the cast below unboxes it.
             object result = null;
-            for (int n = 0, loopTo = _DbTypeList.Count - 1; n <= loopTo; n++) {
+            for (int n = 0; n < _DbTypeList.Count; n++) {
                 DbTypeMapEntry entry = _DbTypeList[n];
                 // Exact Type equality, so a nullable type such as int? does not match the int row.
                 if (entry.Type == type) {
@@ -116,7 +116,7 @@ namespace MyDataTypeTools {
 
         private static DbTypeMapEntry Find(DbType dbType) {
             object result = null;
-            for (int n = 0, loopTo = _DbTypeList.Count - 1; n <= loopTo; n++) {
+            for (int n = 0; n < _DbTypeList.Count; n++) {
                 DbTypeMapEntry entry = _DbTypeList[n];
                 if (entry.DbType == dbType) {
                     result = entry;
@@ -129,7 +129,7 @@ namespace MyDataTypeTools {
 
         private static DbTypeMapEntry Find(SqlDbType sqlDbType) {
             object result = null;
-            for (int n = 0, loopTo = _DbTypeList.Count - 1; n <= loopTo; n++) {
+            for (int n = 0; n < _DbTypeList.Count; n++) {
                 DbTypeMapEntry entry = _DbTypeList[n];
                 if (entry.SqlDbType == sqlDbType) {
                     result = entry;
